@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Windows;
+using Agrin;
+
+namespace AgrinSetup
+{
+	public class App : Application
+	{
+		[DebuggerNonUserCode, GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
+		public void InitializeComponent()
+		{
+			ComponentLoader.Load(this, UriFactory.Create(StringTable.Get(566), UriKind.Relative));
+		}
+
+		[STAThread, DebuggerNonUserCode, GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
+		public static void Main()
+		{
+			// Runs before the App object exists, so the embedded libraries are prepared before any
+			// WPF type from them is needed.
+			Bootstrapper.SaveAgrinSetup();
+			App app = new App();
+			app.InitializeComponent();
+			ApplicationRunner.Run(app);
+		}
+	}
+}
