@@ -39,7 +39,7 @@ namespace Agrin
                 {
                     // The manager is bound to the assembly that defines Resources2, so resources
                     // are found in this program's own image.
-                    ResourceManager manager = ResourceManagerFactory.Create(StringTable.Get(1), AssemblyOfType.Get(TypeFromHandle.Get(typeof(Resources2).TypeHandle)));
+                    ResourceManager manager = new ResourceManager(StringTable.Get(1), typeof(Resources2).Assembly);
                     resourceMan = manager;
                 }
                 return resourceMan;
@@ -67,7 +67,7 @@ namespace Agrin
             {
                 // The key comes from StringTable by index. Each property uses a distinct index,
                 // and reordering them would mismatch names and data.
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(8), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(8), resourceCulture);
                 // A direct cast, so a missing resource yields null, while a resource of another
                 // type throws InvalidCastException instead of returning null.
                 return (byte[]) obj2;
@@ -78,7 +78,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(31), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(31), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -87,7 +87,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(72), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(72), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -96,7 +96,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(93), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(93), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -105,7 +105,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(122), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(122), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -114,7 +114,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(149), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(149), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -123,7 +123,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(180), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(180), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -132,7 +132,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(205), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(205), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -141,7 +141,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(222), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(222), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -150,7 +150,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(261), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(261), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -159,7 +159,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(280), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(280), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -168,7 +168,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(307), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(307), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -177,7 +177,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(340), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(340), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -186,7 +186,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(357), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(357), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -195,7 +195,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(390), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(390), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -208,7 +208,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(423), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(423), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -217,7 +217,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(444), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(444), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -226,7 +226,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(463), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(463), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -235,7 +235,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(488), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(488), resourceCulture);
                 return (byte[]) obj2;
             }
         }
@@ -244,7 +244,7 @@ namespace Agrin
         {
             get
             {
-                object obj2 = ResourceLookup.GetObject(ResourceManager, StringTable.Get(535), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(535), resourceCulture);
                 return (byte[]) obj2;
             }
         }
