@@ -11,7 +11,7 @@ namespace AgrinSetup
 		[DebuggerNonUserCode, GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
 		public void InitializeComponent()
 		{
-			ComponentLoader.Load(this, UriFactory.Create(StringTable.Get(566), UriKind.Relative));
+			LoadComponent(this, new Uri(StringTable.Get(566), UriKind.Relative));
 		}
 
 		[STAThread, DebuggerNonUserCode, GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
@@ -22,7 +22,7 @@ namespace AgrinSetup
 			Bootstrapper.SaveAgrinSetup();
 			App app = new App();
 			app.InitializeComponent();
-			ApplicationRunner.Run(app);
+			app.Run();
 		}
 	}
 }
